@@ -1,0 +1,13 @@
+using System;
+
+namespace EmployeeManagement.Domain.Entities
+{
+    public interface IEmployeeTeamInvitationProxy
+    {
+        Guid Id { get; set; }
+        Guid? EnteredByEmployeeId { get; set; }
+        Guid? EmployeeId { get; set; }
+        Guid? EmployeeTeamId { get; set; }
+        Guid? EmployerId { get; set; }
+    }
+}

@@ -1,0 +1,135 @@
+using Zennovik.Core.Domain;
+using MongoDB.Bson.Serialization.Attributes;
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+using NpgsqlTypes;
+using EmployeeManagement.Domain.Attributes;
+
+namespace EmployeeManagement.Domain.Entities.Common
+{
+    /// <summary>
+    /// MonthOfYear
+    /// </summary>
+    public class MonthOfYear : BaseEntity, IMainBaseEntity, IBaseDocument
+    {
+        #region Properties
+
+        /// <summary>
+        /// MonthOfYearC
+        /// </summary>
+        public int SeqNo { get; set; }
+
+
+        /// <summary>
+        /// KeyName
+        /// </summary>
+        public Guid? LingoNameId { get; set; }
+
+
+        /// <summary>
+        /// KeyName
+        /// </summary>
+        public LingoName Name { get; set; }
+
+
+        /// <summary>
+        /// MonthNumber
+        /// </summary>
+        public int MonthNumber { get; set; }
+
+
+        /// <summary>
+        /// ExtendedDataRecord
+        /// </summary>
+        public string ExtendedDataRecord { get; set; }
+
+
+        /// <summary>
+        /// UiColor
+        /// </summary>
+        public string UiColor { get; set; }
+
+
+        /// <summary>
+        /// UiTextColor
+        /// </summary>
+        public string UiTextColor { get; set; }
+
+
+        /// <summary>
+        /// IsApproved
+        /// </summary>
+        public bool? IsApproved { get; set; }
+
+
+        /// <summary>
+        /// IsDefault
+        /// </summary>
+        public bool IsDefault { get; set; }
+
+
+        /// <summary>
+        /// IsLock
+        /// </summary>
+        public bool IsLock { get; set; }
+
+
+        /// <summary>
+        /// SubCategoryId
+        /// </summary>
+        public Guid? SubCategoryId { get; set; }
+
+
+        /// <summary>
+        /// GlyphIcon
+        /// </summary>
+        public string GlyphIcon { get; set; }
+
+
+        /// <summary>
+        /// NameDetail
+        /// </summary>
+        public string NameDetail { get; set; }
+
+
+        /// <summary>
+        /// Geom
+        /// </summary>
+        public NpgsqlPoint? Geom { get; set; }
+
+
+        /// <summary>
+        /// QrCode
+        /// </summary>
+        public byte[] QrCode { get; set; }
+
+
+        /// <summary>
+        /// CorrelationId
+        /// </summary>
+        [BsonId]
+		[NotMapped]
+		public Guid CorrelationId { get; set; }
+
+
+		/// <summary>
+		/// Version
+		/// </summary>
+		[NotMapped]
+		public int Version { get; set; }
+
+
+		/// <summary>
+		/// CurrentState
+		/// </summary>
+		[NotMapped]
+		public int CurrentState { get; set; }
+
+        /// <summary>
+        /// ConsentKey
+        /// </summary>
+        public int ConsentKey { get; set; } = 148246; 
+
+        #endregion
+    }
+}

@@ -1,0 +1,147 @@
+using Zennovik.Core.Domain;
+using MongoDB.Bson.Serialization.Attributes;
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+using NpgsqlTypes;
+using EmployeeManagement.Domain.Attributes;
+
+namespace EmployeeManagement.Domain.Entities.Common
+{
+    /// <summary>
+    /// PrivacyPolicy
+    /// </summary>
+    public class PrivacyPolicy : BaseEntity, IMainBaseEntity, IBaseDocument
+    {
+        #region Properties
+
+        /// <summary>
+        /// SubCategoryIdNullable
+        /// </summary>
+        public Guid? SubCategoryId { get; set; }
+
+
+        /// <summary>
+        /// PrivacyPolicyC
+        /// </summary>
+        public int SeqNo { get; set; }
+
+
+        /// <summary>
+        /// PrivacyPolicyName
+        /// </summary>
+        public Guid? LingoNameId { get; set; }
+
+
+        /// <summary>
+        /// PrivacyPolicyName
+        /// </summary>
+        public LingoName Name { get; set; }
+
+
+        /// <summary>
+        /// ExtendedDataRecord
+        /// </summary>
+        public string ExtendedDataRecord { get; set; }
+
+
+        /// <summary>
+        /// UiColor
+        /// </summary>
+        public string UiColor { get; set; }
+
+
+        /// <summary>
+        /// UiTextColor
+        /// </summary>
+        public string UiTextColor { get; set; }
+
+
+        /// <summary>
+        /// IsAdd
+        /// </summary>
+        public bool IsAdd { get; set; }
+
+
+        /// <summary>
+        /// IsEdit
+        /// </summary>
+        public bool IsEdit { get; set; }
+
+
+        /// <summary>
+        /// IsView
+        /// </summary>
+        public bool IsView { get; set; }
+
+
+        /// <summary>
+        /// IsApproved
+        /// </summary>
+        public bool? IsApproved { get; set; }
+
+
+        /// <summary>
+        /// IsDefault
+        /// </summary>
+        public bool IsDefault { get; set; }
+
+
+        /// <summary>
+        /// IsLock
+        /// </summary>
+        public bool IsLock { get; set; }
+
+
+        /// <summary>
+        /// GlyphIcon
+        /// </summary>
+        public string GlyphIcon { get; set; }
+
+
+        /// <summary>
+        /// NameDetail
+        /// </summary>
+        public string NameDetail { get; set; }
+
+
+        /// <summary>
+        /// Geom
+        /// </summary>
+        public NpgsqlPoint? Geom { get; set; }
+
+
+        /// <summary>
+        /// QrCode
+        /// </summary>
+        public byte[] QrCode { get; set; }
+
+
+        /// <summary>
+        /// CorrelationId
+        /// </summary>
+        [BsonId]
+		[NotMapped]
+		public Guid CorrelationId { get; set; }
+
+
+		/// <summary>
+		/// Version
+		/// </summary>
+		[NotMapped]
+		public int Version { get; set; }
+
+
+		/// <summary>
+		/// CurrentState
+		/// </summary>
+		[NotMapped]
+		public int CurrentState { get; set; }
+
+        /// <summary>
+        /// ConsentKey
+        /// </summary>
+        public int ConsentKey { get; set; } = 223689; 
+
+        #endregion
+    }
+}

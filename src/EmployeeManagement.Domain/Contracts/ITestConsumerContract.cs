@@ -1,0 +1,6 @@
+namespace EmployeeManagement.Domain.Contracts;
+
+public interface ITestConsumerContract
+{
+    string Id { get; }
+}

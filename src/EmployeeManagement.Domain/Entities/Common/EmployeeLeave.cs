@@ -1,0 +1,120 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+using MongoDB.Bson.Serialization.Attributes;
+using NpgsqlTypes;
+using Zennovik.Core.Domain;
+using EmployeeManagement.Domain.Entities.Common;
+
+namespace EmployeeManagement.Domain.Entities
+{
+    public class EmployeeLeave : BaseEntity, IMainBaseEntity
+    {
+        public EmployeeLeave()
+        {
+      
+        }
+
+        public int ConsentKey { get; set; } = 154269; 
+
+        public System.Nullable<System.Guid> SubCategoryId { get; set; } 
+    
+        public int SeqNo { get; set; }  
+    
+        public System.Nullable<System.Guid> LingoNameId { get; set; }
+		public LingoName Name { get; set; }
+    
+        public string Description { get; set; }
+    
+        public System.Nullable<System.Guid> DescriptionLangId { get; set; }
+		public LangTranslation DescriptionLang { get; set; }
+    
+        public int TimeZone { get; set; }
+    
+        public System.DateTime UTC { get; set; }
+    
+        public System.Guid EmployerId { get; set; }
+		public Employer Employer { get; set; }
+    
+        public System.Nullable<System.Guid> EmployeeId { get; set; }
+		public Employee Employee { get; set; }
+    
+        public System.Nullable<System.Guid> LeaveTypeId { get; set; }
+		public LeaveType LeaveType { get; set; }
+    
+        public int AllowedLeaves { get; set; }
+    
+        public System.Nullable<System.Guid> LeaveDaysTakenId { get; set; }
+		public EmployeeLeavesTaken LeaveDaysTaken { get; set; }
+    
+        public bool IsFullDayLeave { get; set; }
+    
+        public bool IsSelfEmployeeLeave { get; set; }
+    
+        public System.Nullable<System.Guid> StatusId { get; set; }
+		public Status Status { get; set; }
+    
+        public System.Nullable<System.Guid> CommandTypeId { get; set; }
+		public CommandType CommandType { get; set; }
+    
+        public string ExtendedDataRecord { get; set; }
+    
+        public string UiColor { get; set; }
+    
+        public string UiTextColor { get; set; }
+    
+        public int Year { get; set; }
+    
+        public System.Nullable<System.Guid> DayOfYearId { get; set; }
+		public DayOfYear DayOfYear { get; set; }
+    
+        public System.Nullable<System.Guid> MonthOfYearId { get; set; }
+		public MonthOfYear MonthOfYear { get; set; }
+    
+        public System.Nullable<System.Guid> DayOfMonthId { get; set; }
+		public DayOfMonth DayOfMonth { get; set; }
+    
+        public System.Nullable<System.Guid> DayOfWeekId { get; set; }
+		public Common.DayOfWeek DayOfWeek { get; set; }
+    
+        public System.Nullable<System.Guid> HourOfDayId { get; set; }
+		public HourOfDay HourOfDay { get; set; }
+    
+        public System.Nullable<System.Guid> MinOfHourId { get; set; }
+		public MinOfHour MinOfHour { get; set; }
+    
+        public System.Nullable<System.Guid> ApprovedByEmployeeId { get; set; }
+		public Employee ApprovedByEmployee { get; set; }
+    
+        public System.Nullable<bool> IsApproved { get; set; }
+    
+        public bool IsDefault { get; set; }
+    
+        public bool IsLock { get; set; }
+
+        public string GlyphIcon { get; set; }
+    
+        public string NameDetail { get; set; }
+
+        public NpgsqlPoint? Geom { get; set; }    
+
+        public Byte[] QrCode { get; set; }
+
+        [BsonId]
+        [NotMapped]
+        public Guid CorrelationId {get; set;}
+
+        [NotMapped]
+        public int Version {get; set;}
+
+        [NotMapped]
+        public int CurrentState {get; set;}
+
+        public int ChangeId { get; set; }
+    
+        public int SyncId { get; set; }
+    
+        public bool IsBroadcast { get; set; }
+    
+        public bool IsDownload { get; set; }
+    }
+}

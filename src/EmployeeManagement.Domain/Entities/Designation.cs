@@ -1,0 +1,14 @@
+using System.ComponentModel.DataAnnotations;
+using Zennovik.Core.Domain;
+
+namespace EmployeeManagement.Domain.Entities
+{
+    public class Designation : Main_SubC_ApprobB_TransS_DSync_EmpBase
+    {
+        public override int ConsentKey => ConsentKeys.MasterEntities_Designation;
+
+        public Designation()
+        {
+        }
+    }
+}

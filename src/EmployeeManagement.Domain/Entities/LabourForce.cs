@@ -1,0 +1,9 @@
+using Zennovik.Core.Domain;
+
+namespace EmployeeManagement.Domain.Entities
+{
+    public class LabourForce : Main_SubC_ApprobB_TransS_DSync_EmpBase
+    {
+        public override int ConsentKey => ConsentKeys.EmployeeInfo_LabourForce;
+    }
+}

@@ -1,0 +1,7 @@
+using Zennovik.Core.Domain;
+
+namespace EmployeeManagement.Domain.Entities;
+
+public class Test : BaseEntity
+{
+}

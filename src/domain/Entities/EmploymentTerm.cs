@@ -1,0 +1,60 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using MongoDB.Bson.Serialization.Attributes;
+using NpgsqlTypes;
+using Zennovik.Core.Domain;
+
+namespace EmployeeManagement.Domain.Entities
+{
+	public class EmploymentTerm : BaseEntity, IMainBaseEntity
+	{
+        public Guid? SubCategoryId { get; set; }
+        public int SeqNo { get; set; }
+        public Guid? LingoNameId { get; set; }
+        public EmployeeManagement.Domain.Entities.Common.LingoName Name { get; set; }
+        public DateTime StartDateTime { get; set; }
+        public DateTime EndDateTime { get; set; }
+        public Guid EmployerId { get; set; }
+        public EmployeeManagement.Domain.Entities.Common.Employer Employer { get; set; }
+        public Guid? EmployeeId { get; set; }
+        public EmployeeManagement.Domain.Entities.Common.Employee Employee { get; set; }
+        public float AgreedSalary { get; set; }
+        public Guid? CommandTypeId { get; set; }
+        public EmployeeManagement.Domain.Entities.Common.CommandType CommandType { get; set; }
+        public string ExtendedDataRecord { get; set; }
+        public string UiColor { get; set; }
+        public string UiTextColor { get; set; }
+        public Guid? ApprovedByEmployeeId { get; set; }
+        public EmployeeManagement.Domain.Entities.Common.Employee ApprovedByEmployee { get; set; }
+        public bool? IsApproved { get; set; }
+        public bool IsDefault { get; set; }
+        public bool IsLock { get; set; }
+        public string GlyphIcon { get; set; }
+        public string NameDetail { get; set; }
+        public NpgsqlPoint? Geom { get; set; }
+        public byte[] QrCode { get; set; }
+
+        [BsonId]
+        [NotMapped]
+        public Guid CorrelationId { get; set; }
+
+        [NotMapped]
+        public int Version { get; set; }
+
+        [NotMapped]
+        public int CurrentState { get; set; }
+        public int ChangeId { get; set; }
+        public int SyncId { get; set; }
+        
+        public bool IsBroadcast { get; set; }
+        public bool IsDownload { get; set; }
+        public int ConsentKey { get; set; } = 154273;
+
+		#region Constructor  
+
+		public EmploymentTerm() { }
+
+		#endregion Constructor  
+	}
+}
