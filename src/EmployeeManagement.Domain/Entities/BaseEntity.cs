@@ -22,14 +22,16 @@ namespace EmployeeManagement.Domain.Entities
 
         public virtual bool Deleted { get; set; }
 
+        public virtual int ConsentKey { get; set; }
+
         [BsonId]
         [NotMapped]
-        public Guid CorrelationId { get ; set; }
+        public virtual Guid CorrelationId { get ; set; }
 
         [NotMapped]
-        public int CurrentState { get; set; }
+        public virtual int CurrentState { get; set; }
 
         [NotMapped]
-        public int Version { get ; set; }
+        public virtual int Version { get ; set; }
     }
 }

@@ -1,5 +1,5 @@
 using System;
-using UserManagement.Domain.Entities.Audit;
+using BaseEntity = EmployeeManagement.Domain.Entities.BaseEntity;
 using EmployeeManagement.Domain.Entities.Common;
 using Zennovik.Core;
 using NpgsqlTypes;

@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
-using UserManagement.Domain.Entities.Audit;
+using BaseEntity = EmployeeManagement.Domain.Entities.BaseEntity;
 using MongoDB.Bson.Serialization.Attributes;
 using EmployeeManagement.Domain.Entities.Common;
 using Zennovik.Core;

@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
-using UserManagement.Domain.Entities.Audit;
+using BaseEntity = EmployeeManagement.Domain.Entities.BaseEntity;
 using EmployeeManagement.Domain.Entities.Common;
 using Zennovik.Core;
 using MongoDB.Bson.Serialization.Attributes;
