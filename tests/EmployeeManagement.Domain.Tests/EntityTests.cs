@@ -2,6 +2,9 @@ using System;
 using System.Reflection;
 using EmployeeManagement.Domain.Attributes;
 using EmployeeManagement.Domain.Entities;
+using MongoDB.Bson;
+using MongoDB.Bson.Serialization;
+using MongoDB.Bson.Serialization.Serializers;
 using Xunit;
 using Zennovik.Core.Domain;
 
@@ -16,6 +19,12 @@ namespace EmployeeManagement.Domain.Tests
             { () => ((BaseEntity)new Designation()).ConsentKey, ConsentKeys.MasterEntities_Designation },
             { () => ((BaseEntity)new Entities.Common.Branch()).ConsentKey, 130216 },
             { () => new EmployeeLeave().ConsentKey, 154269 },
+            { () => ((BaseEntity)new BranchEmployee()).ConsentKey, 153781 },
+            { () => ((BaseEntity)new CompanyEmployee()).ConsentKey, 153782 },
+            { () => ((BaseEntity)new EmployeeContact()).ConsentKey, 153771 },
+            { () => ((BaseEntity)new EmployeeDiscount()).ConsentKey, 153671 },
+            { () => ((BaseEntity)new EmployeeLeave()).ConsentKey, 154269 },
+            { () => ((BaseEntity)new EmployeeTeamInvitation()).ConsentKey, 153674 },
         };
 
         [Theory]
@@ -41,6 +50,29 @@ namespace EmployeeManagement.Domain.Tests
             Assert.Equal(Correlation, document.CorrelationId);
             Assert.Equal(3, document.Version);
             Assert.Equal(4, document.CurrentState);
+        }
+
+        public static TheoryData<Func<BaseEntity>> StoredCases => new()
+        {
+            () => new BranchEmployee { CorrelationId = Correlation, Version = 3 },
+            () => new Entities.Common.Branch { CorrelationId = Correlation, Version = 3 },
+            () => new Entities.Common.LingoName { CorrelationId = Correlation, Version = 3 },
+            () => new UserManagement.Domain.Entities.EmployeeTeamInvitation { CorrelationId = Correlation, Version = 3 },
+        };
+
+        [Theory]
+        [MemberData(nameof(StoredCases))]
+        public void Entity_stored_as_document_keeps_its_correlation_id_as_id(Func<BaseEntity> create)
+        {
+            BsonSerializer.TryRegisterSerializer(new GuidSerializer(GuidRepresentation.Standard));
+            BaseEntity entity = create();
+
+            BsonDocument document = entity.ToBsonDocument(entity.GetType());
+
+            Assert.Equal(Correlation, entity.CorrelationId);
+            Assert.Equal(Correlation, document["_id"].AsGuid);
+            Assert.Equal(3, document["Version"].AsInt32);
+            Assert.Equal(entity.ConsentKey, document["ConsentKey"].AsInt32);
         }
 
         [BsonCollection("employees")]

@@ -9,7 +9,7 @@ namespace EmployeeManagement.Domain.Entities
 {
 	public class EmployeeTrustedDevice : BaseEntity, IMainBaseEntity
 	{
-        public int ConsentKey { get; private set; } = 223697;
+        public override int ConsentKey => 223697;
 
 		#region Constructor  
 
@@ -43,15 +43,14 @@ namespace EmployeeManagement.Domain.Entities
         public NpgsqlPoint? Geom { get; set; }
         public byte[] QrCode { get; set; }
 
-        [BsonId]
         [NotMapped]
-        public Guid CorrelationId { get; set; }
+        public override Guid CorrelationId { get; set; }
 
         [NotMapped]
-        public int Version { get; set; }
+        public override int Version { get; set; }
 
         [NotMapped]
-        public int CurrentState { get; set; }
+        public override int CurrentState { get; set; }
         public int ChangeId { get; set; }
         public int SyncId { get; set; }
         

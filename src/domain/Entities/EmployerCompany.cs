@@ -33,16 +33,15 @@ namespace EmployeeManagement.Domain.Entities
         public NpgsqlPoint? Geom { get; set; }
         public byte[] QrCode { get; set; }
 
-        [BsonId]
         [NotMapped]
-        public Guid CorrelationId { get; set; }
+        public override Guid CorrelationId { get; set; }
 
         [NotMapped]
-        public int Version { get; set; }
+        public override int Version { get; set; }
 
         [NotMapped]
-        public int CurrentState { get; set; }
-        public int ConsentKey { get; set; } = 153763;
+        public override int CurrentState { get; set; }
+        public override int ConsentKey { get; set; } = 153763;
 
 		#region Constructor  
 

@@ -23,15 +23,14 @@ namespace EmployeeManagement.Domain.Entities
         public NpgsqlPoint? Geom { get; set; }
         public byte[] QrCode { get; set; }
 
-        [BsonId]
         [NotMapped]
-        public Guid CorrelationId { get; set; }
+        public override Guid CorrelationId { get; set; }
 
         [NotMapped]
-        public int Version { get; set; }
+        public override int Version { get; set; }
 
         [NotMapped]
-        public int CurrentState { get; set; }
+        public override int CurrentState { get; set; }
 
 		#region Constructor  
 

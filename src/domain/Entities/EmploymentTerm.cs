@@ -35,21 +35,20 @@ namespace EmployeeManagement.Domain.Entities
         public NpgsqlPoint? Geom { get; set; }
         public byte[] QrCode { get; set; }
 
-        [BsonId]
         [NotMapped]
-        public Guid CorrelationId { get; set; }
+        public override Guid CorrelationId { get; set; }
 
         [NotMapped]
-        public int Version { get; set; }
+        public override int Version { get; set; }
 
         [NotMapped]
-        public int CurrentState { get; set; }
+        public override int CurrentState { get; set; }
         public int ChangeId { get; set; }
         public int SyncId { get; set; }
         
         public bool IsBroadcast { get; set; }
         public bool IsDownload { get; set; }
-        public int ConsentKey { get; set; } = 154273;
+        public override int ConsentKey { get; set; } = 154273;
 
 		#region Constructor  
 

@@ -14,7 +14,7 @@ namespace EmployeeManagement.Domain.Entities
             
         }
 
-        public int ConsentKey { get; set; } = 153771;
+        public override int ConsentKey { get; set; } = 153771;
 
         public System.Nullable<System.Guid> SubCategoryId { get; set; } 
     
@@ -57,14 +57,13 @@ namespace EmployeeManagement.Domain.Entities
 
         public Byte[] QrCode { get; set; }
 
-        [BsonId]
         [NotMapped]
-        public Guid CorrelationId {get; set;}
+        public override Guid CorrelationId {get; set;}
 
         [NotMapped]
-        public int Version {get; set;}
+        public override int Version {get; set;}
 
         [NotMapped]
-        public int CurrentState {get; set;}
+        public override int CurrentState {get; set;}
     }
 }

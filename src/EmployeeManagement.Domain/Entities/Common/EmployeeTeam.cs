@@ -31,11 +31,11 @@ namespace EmployeeManagement.Domain.Entities
 
         public Byte[] QrCode { get; set; }
 
-        public System.Guid CorrelationId {get; set;}
+        public override System.Guid CorrelationId {get; set;}
         
-        public int CurrentState {get; set;}
+        public override int CurrentState {get; set;}
 
-        public int Version {get; set;}
+        public override int Version {get; set;}
         
         public string UiColor { get; set; }
     

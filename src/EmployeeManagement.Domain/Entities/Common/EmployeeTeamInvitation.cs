@@ -14,7 +14,7 @@ namespace EmployeeManagement.Domain.Entities
           
         }
 
-        public int ConsentKey { get; private set; } = 153674;
+        public override int ConsentKey => 153674;
     
         public System.Nullable<System.Guid> SubCategoryId { get; set; } 
     
@@ -63,15 +63,14 @@ namespace EmployeeManagement.Domain.Entities
 
         public Byte[] QrCode { get; set; }
 
-        [BsonId]
         [NotMapped]
-        public Guid CorrelationId {get; set;}
+        public override Guid CorrelationId {get; set;}
 
         [NotMapped]
-        public int Version {get; set;}
+        public override int Version {get; set;}
 
         [NotMapped]
-        public int CurrentState {get; set;}
+        public override int CurrentState {get; set;}
 
         public int ChangeId { get; set; }
     

@@ -43,14 +43,13 @@ namespace EmployeeManagement.Domain.Entities
         public Byte[] QrCode { get; set; }
 
      
-        [BsonId]
         [NotMapped]
-        public Guid CorrelationId {get; set;}
+        public override Guid CorrelationId {get; set;}
 
         [NotMapped]
-        public int Version {get; set;}
+        public override int Version {get; set;}
 
         [NotMapped]
-        public int CurrentState {get; set;}
+        public override int CurrentState {get; set;}
     }
 }

@@ -42,17 +42,16 @@ namespace EmployeeManagement.Domain.Entities.Common
         public string GlyphIcon { get; set; }
         public NpgsqlPoint? Geom { get; set; }
         public byte[] QrCode { get; set; }
-        [BsonId]
         [NotMapped]
-        public Guid CorrelationId { get; set; }
+        public override Guid CorrelationId { get; set; }
         
         [NotMapped]
-        public int Version { get; set; }
+        public override int Version { get; set; }
 
         [NotMapped]
-        public int CurrentState { get; set; }
+        public override int CurrentState { get; set; }
 
-        public int ConsentKey { get; set; } = 115131 ;
+        public override int ConsentKey { get; set; } = 115131 ;
 
 		#region Constructor  
 

@@ -34,13 +34,13 @@ namespace UserManagement.Domain.Entities
 
 
         //Correlation Id, is pointer to visible/stored id in client-side user apps, clients should be able to retry to idempotently upload related transaction(s) to the server id. Correlation id can help client retries aggregate creation to be non-duplicative
-        public Guid CorrelationId { get; set; }
+        public override Guid CorrelationId { get; set; }
 
 
         //0- = Presence,1-Request ,2-In Progress 3-OnHold 4-Complete 5- Deleted, 6-Cancelled  
-        public int CurrentState { get; set; }//Write only state holder
+        public override int CurrentState { get; set; }//Write only state holder
 
-        public int Version { get; set; }//Read only version holder
+        public override int Version { get; set; }//Read only version holder
    
         public string UiColor { get; set; }
         public string UiTextColor { get; set; }

@@ -65,21 +65,20 @@ namespace UserManagement.Domain.Entities
 
 
 
-        [BsonId] // Identify propety Id primary in mongodb
         [NotMapped]
        
         //Correlation Id, is pointer to visible/stored id in client-side user apps, clients should be able to retry to idempotently upload related transaction(s) to the server id. Correlation id can help client retries aggregate creation to be non-duplicative
-        public Guid CorrelationId { get; set; }
+        public override Guid CorrelationId { get; set; }
 
         [NotMapped]
-        public int Version { get; set; }//Read only version holder
+        public override int Version { get; set; }//Read only version holder
 
         [NotMapped] //0- = Presence,1-Request ,2-In Progress 3-OnHold 4-Complete 5- Deleted, 6-Cancelled  
-        public int CurrentState { get; set; }//Write only state holder
+        public override int CurrentState { get; set; }//Write only state holder
 
 
         //Sync feature
-        public int ConsentKey { get;  private set; } = 153674;//Authorized big number
+        public override int ConsentKey => 153674;//Authorized big number
         public int ChangeId { get; set; }//Last change found clientside
         public int SyncId { get; set; } //range 10_000_000-100_000_000. Once paired with the hierarchy, this non-secret has to be refreshed syncronously;If this negotitation fails, the server's counter part would become unusable
         public bool IsBroadcast { get; set; } //Will be sent to master and dependent devices, this record is geared towards the latest state, reject any older reversal action

@@ -155,24 +155,24 @@ namespace EmployeeManagement.Domain.Entities.Common
         /// <summary>
         /// CorrelationId
         /// </summary>
-        public Guid CorrelationId { get; set; }
+        public override Guid CorrelationId { get; set; }
 
 
         /// <summary>
         /// CurrentState
         /// </summary>
-        public int CurrentState { get; set; }
+        public override int CurrentState { get; set; }
 
 
         /// <summary>
         /// Version
         /// </summary>
-        public int Version { get; set; }
+        public override int Version { get; set; }
 
         /// <summary>
         /// ConsentKey
         /// </summary>
-        public int ConsentKey { get; set; } = 119143; 
+        public override int ConsentKey { get; set; } = 119143; 
 
         #endregion
     }

@@ -119,28 +119,27 @@ namespace EmployeeManagement.Domain.Entities.Common
         /// <summary>
         /// CorrelationId
         /// </summary>
-        [BsonId]
 		[NotMapped]
-		public Guid CorrelationId { get; set; }
+		public override Guid CorrelationId { get; set; }
 
 
 		/// <summary>
 		/// Version
 		/// </summary>
 		[NotMapped]
-		public int Version { get; set; }
+		public override int Version { get; set; }
 
 
 		/// <summary>
 		/// CurrentState
 		/// </summary>
 		[NotMapped]
-		public int CurrentState { get; set; }
+		public override int CurrentState { get; set; }
 
         /// <summary>
         /// ConsentKey
         /// </summary>
-        public int ConsentKey { get; set; } = 223689; 
+        public override int ConsentKey { get; set; } = 223689; 
 
         #endregion
     }

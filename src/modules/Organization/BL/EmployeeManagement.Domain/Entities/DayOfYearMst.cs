@@ -26,7 +26,6 @@ namespace EmployeeManagement.Domain.Entities.Common
         public virtual string NameDetail { get; set; }
         public virtual NpgsqlPoint? Geom { get; set; }
         public virtual byte[] QrCode { get; set; }
-        [MongoDB.Bson.Serialization.Attributes.BsonId]
         [NotMapped]
         public override Guid CorrelationId { get; set; }
         [NotMapped]
