@@ -10,7 +10,7 @@ namespace EmployeeManagement.Domain.Entities.Common
         public Employee()
         {
         }
-        public override int ConsentKey { get; set; } = 153678;
+        public override int ConsentKey { get; set; } = ConsentKeys.EmployeeInfo_Employee;
         public virtual int SeqNo { get; set; }
         public virtual string Designation { get; set; }
         public virtual string EmployeeRecordNo { get; set; }
